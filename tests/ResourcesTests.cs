@@ -44,8 +44,7 @@ public class ResourcesTests {
             var named = Regex.Match(p.Name, @"(\d+)x(\d+)$");
             if (named.Success) Assert.Equal(new Size(int.Parse(named.Groups[1].Value), int.Parse(named.Groups[2].Value)), size);
         });
-        Assert.Equal(new[] { 16, 32, 48, 64 }, new[] { Settings.icon16, Settings.icon32, Settings.icon48, Settings.icon64 }.Select(i => i.Width));
-        Assert.Equal(new[] { 16, 32, 48, 64 }, new[] { Settings.icon16, Settings.icon32, Settings.icon48, Settings.icon64 }.Select(i => i.Height));
+        Assert.Equal(new[] { 16, 32, 48, 64 }.Select(n => new Size(n, n)), new[] { Settings.icon16, Settings.icon32, Settings.icon48, Settings.icon64 }.Select(i => i.Size));
     }
 
     [Fact]
