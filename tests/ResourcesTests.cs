@@ -38,8 +38,9 @@ public class ResourcesTests {
 
     [Fact]
     public void EveryImageAndIconHasTheSizeItsNameGives() {
-        Assert.Equal(16, Lookups<Bitmap>(typeof(Settings)).Length);
-        Assert.All(Lookups<Bitmap>(typeof(Settings)), p => {
+        var images = Lookups<Bitmap>(typeof(Settings));
+        Assert.Equal(16, images.Length);
+        Assert.All(images, p => {
             var size = ((Bitmap)p.GetValue(null)).Size;
             var named = Regex.Match(p.Name, @"(\d+)x(\d+)$");
             if (named.Success) Assert.Equal(new Size(int.Parse(named.Groups[1].Value), int.Parse(named.Groups[2].Value)), size);
